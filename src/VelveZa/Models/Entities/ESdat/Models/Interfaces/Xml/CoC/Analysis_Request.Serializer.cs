@@ -1,0 +1,25 @@
+namespace VelveZa.Models.Entities.ESdat.Models.Interfaces.Xml.CoC {
+	using System.Diagnostics;
+	using System.Xml.Serialization;
+	using System;
+	
+
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.velveza.com.au/2013/XML/CoC")]
+	public partial class Analysis_Request {
+		private Analysis_Group[] analysis_GroupsField;
+		
+		[System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+		public Analysis_Group[] Analysis_Groups {
+			get {
+				return this.analysis_GroupsField;
+			}
+			set {
+				this.analysis_GroupsField = value;
+			}
+		}
+	}
+}
