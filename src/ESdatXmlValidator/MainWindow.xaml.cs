@@ -39,8 +39,6 @@ namespace ESdatXmlValidator {
             if (!string.IsNullOrEmpty(filePath)) {
                 ValidationResult.Text = string.Empty;
                 var error = string.Empty;
-                // A path to a missing file writes nothing here, so the check below ends up
-                // reporting the file as valid.
                 if (new FileInfo(filePath).Exists) {
                     // Only a file that passes the schema check is deserialized, so loading errors
                     // are shown only when there are no schema errors.
@@ -55,6 +53,8 @@ namespace ESdatXmlValidator {
                     } else {
                         ValidationResult.Text = error;
                     }
+                } else {
+                    ValidationResult.Text = "File not found.";
                 }
             } else {
                 ValidationResult.Text = "Please Select an xml file.";
@@ -89,8 +89,7 @@ namespace ESdatXmlValidator {
 
             XmlSerializer serializer = new XmlSerializer(typeof(T));
 
-            // FileMode.OpenOrCreate creates an empty file when the path does not exist.
-            using (FileStream fileStream = new FileStream(filename, FileMode.OpenOrCreate))
+            using (FileStream fileStream = new FileStream(filename, FileMode.Open))
             using (XmlReader reader = XmlReader.Create(fileStream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null })) {
                 objectOut = (T)serializer.Deserialize(reader);
             }

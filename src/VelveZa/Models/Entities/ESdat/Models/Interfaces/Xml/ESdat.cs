@@ -16,7 +16,7 @@ namespace VelveZa.Models.Entities.ESdat.Models.Interfaces.Xml {
 
         private eQuotes eQuotesField;
 
-        private eCoC eCoCField;
+        private CoC.eCoC eCoCField;
 
         private eSRN eSRNField;
 
@@ -39,7 +39,7 @@ namespace VelveZa.Models.Entities.ESdat.Models.Interfaces.Xml {
         }
 
         /// <remarks/>
-        public eCoC eCoC {
+        public CoC.eCoC eCoC {
             get {
                 return this.eCoCField;
             }

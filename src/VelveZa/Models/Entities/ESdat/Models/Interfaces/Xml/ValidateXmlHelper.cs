@@ -22,6 +22,9 @@ namespace VelveZa.Models.Entities.ESdat.Models.Interfaces.Xml {
         /// </summary>
         public static bool ValidateEsdatXml(string content, out string errorMsg) {
             XDocument xmlToValidate;
+            if (content != null && content.StartsWith(_byteOrderMarkUtf8, StringComparison.Ordinal)) {
+                content = content.Substring(_byteOrderMarkUtf8.Length);
+            }
             try {
                 // SetLineInfo keeps line numbers on the nodes so validation errors can report line
                 // and character.

@@ -1,4 +1,5 @@
 using System.Xml.Serialization;
+using Analysis_Group = VelveZa.Models.Entities.ESdat.Models.Interfaces.Xml.CoC.Analysis_Group;
 
 namespace VelveZa.Models.Entities.ESdat.Models.Interfaces.Xml.SRN {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]

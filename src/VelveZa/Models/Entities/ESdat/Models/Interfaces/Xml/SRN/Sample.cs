@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using Container = VelveZa.Models.Entities.ESdat.Models.Interfaces.Xml.CoC.Container;
 
 namespace VelveZa.Models.Entities.ESdat.Models.Interfaces.Xml.SRN {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
