@@ -39,7 +39,7 @@ namespace ESdatXmlValidator {
             if (!string.IsNullOrEmpty(filePath)) {
                 ValidationResult.Text = string.Empty;
                 var error = string.Empty;
-                if (new FileInfo(filePath).Exists) {
+                if (File.Exists(filePath)) {
                     // Only a file that passes the schema check is deserialized, so loading errors
                     // are shown only when there are no schema errors.
                     if (ValidateXmlHelper.ValidateEsdatXml(File.ReadAllText(filePath), out error)) {
@@ -89,7 +89,7 @@ namespace ESdatXmlValidator {
 
             XmlSerializer serializer = new XmlSerializer(typeof(T));
 
-            using (FileStream fileStream = new FileStream(filename, FileMode.Open))
+            using (FileStream fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read))
             using (XmlReader reader = XmlReader.Create(fileStream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null })) {
                 objectOut = (T)serializer.Deserialize(reader);
             }
