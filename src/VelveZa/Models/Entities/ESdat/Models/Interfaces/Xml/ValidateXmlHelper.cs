@@ -78,8 +78,8 @@ namespace VelveZa.Models.Entities.ESdat.Models.Interfaces.Xml {
                 errorMsg = String.Empty;
                 var schema = GetXmlSchemaSet();
 
-                using (MemoryStream sr = new MemoryStream(xmlToValidate)) {
-                    var errorList = GetSchemaErrors(schema, sr);
+                using (MemoryStream stream = new MemoryStream(xmlToValidate)) {
+                    var errorList = GetSchemaErrors(schema, stream);
                     if (errorList != null && errorList.Count > 0) {
                         errorList.ForEach(e => {
                             error.AppendLine(string.Format("line {0}, character {1}: {2}", e.LineNumber, e.LinePosition, e.Message));
@@ -101,29 +101,15 @@ namespace VelveZa.Models.Entities.ESdat.Models.Interfaces.Xml {
 
         // For Validation
         private static XmlSchemaSet GetXmlSchemaSet() {
-            var esdat = string.Empty;
-            var eLabReport = string.Empty;
-            var eCoC = string.Empty;
-            var eQuote = string.Empty;
-            var esdatFileType = string.Empty;
-            var esrn = string.Empty;
-
-            esdat = XsdResources.ESdat;
-            eLabReport = XsdResources.eLabReport;
-            eCoC = XsdResources.eCoC;
-            eQuote = XsdResources.eQuote;
-            esdatFileType = XsdResources.ESdatFileType;
-            esrn = XsdResources.eSRN;
-
             XmlSchemaSet schema = new XmlSchemaSet();
             // Two schemas share the root namespace, which XmlSchemaSet allows; each file is added
             // under its own target namespace.
-            schema.Add("http://www.velveza.com.au/2013/XML", XmlReader.Create(new StringReader(esdat)));
-            schema.Add("http://www.velveza.com.au/2013/XML", XmlReader.Create(new StringReader(esdatFileType)));
-            schema.Add("http://www.velveza.com.au/2013/XML/Quote", XmlReader.Create(new StringReader(eQuote)));
-            schema.Add("http://www.velveza.com.au/2013/XML/LabReport", XmlReader.Create(new StringReader(eLabReport)));
-            schema.Add("http://www.velveza.com.au/2013/XML/CoC", XmlReader.Create(new StringReader(eCoC)));
-            schema.Add("http://www.velveza.com.au/2013/XML/SRN", XmlReader.Create(new StringReader(esrn)));
+            schema.Add("http://www.velveza.com.au/2013/XML", XmlReader.Create(new StringReader(XsdResources.ESdat)));
+            schema.Add("http://www.velveza.com.au/2013/XML", XmlReader.Create(new StringReader(XsdResources.ESdatFileType)));
+            schema.Add("http://www.velveza.com.au/2013/XML/Quote", XmlReader.Create(new StringReader(XsdResources.eQuote)));
+            schema.Add("http://www.velveza.com.au/2013/XML/LabReport", XmlReader.Create(new StringReader(XsdResources.eLabReport)));
+            schema.Add("http://www.velveza.com.au/2013/XML/CoC", XmlReader.Create(new StringReader(XsdResources.eCoC)));
+            schema.Add("http://www.velveza.com.au/2013/XML/SRN", XmlReader.Create(new StringReader(XsdResources.eSRN)));
 
             return schema;
         }
@@ -146,7 +132,7 @@ namespace VelveZa.Models.Entities.ESdat.Models.Interfaces.Xml {
 
             // The loaded document is not used; loading only drives the validating reader to the
             // end of the stream.
-            var xdoc = XDocument.Load(XmlReader.Create(stream, settings));
+            XDocument.Load(XmlReader.Create(stream, settings));
             return errors;
         }
     }
