@@ -44,7 +44,7 @@ namespace ESdatXmlValidator {
                     // are shown only when there are no schema errors.
                     if (ValidateXmlHelper.ValidateEsdatXml(File.ReadAllText(filePath), out error)) {
                         try {
-                            var obj = DeserializeObject<ESdat>(filePath);
+                            DeserializeObject<ESdat>(filePath);
                         } catch (Exception ex) {
                             StringBuilder text = new StringBuilder();
                             ExceptionToString(ex, ref text);
@@ -85,15 +85,12 @@ namespace ESdatXmlValidator {
         /// used.
         /// </summary>
         public static T DeserializeObject<T>(string filename) {
-            T objectOut = default(T);
-
             XmlSerializer serializer = new XmlSerializer(typeof(T));
 
             using (FileStream fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read))
             using (XmlReader reader = XmlReader.Create(fileStream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null })) {
-                objectOut = (T)serializer.Deserialize(reader);
+                return (T)serializer.Deserialize(reader);
             }
-            return objectOut;
         }
     }
 }
